@@ -47,12 +47,12 @@ namespace Magic_Keys_v3
                 switch (button)
                 {
                     case 14:
-                        SendKeys.Send("^{q}");
+                        SendKeys.Send("^q");
                         MTConnector.Instance.deployKey("FN1");
                         ButtonPressDetected?.Invoke(this, "FN 1");
                         break;
                     case 15:
-                        SendKeys.Send("^{j}");
+                        SendKeys.Send("^j");
                         MTConnector.Instance.deployKey("FN2");
                         ButtonPressDetected?.Invoke(this, "FN 2");
                         break;

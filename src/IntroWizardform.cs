@@ -37,6 +37,9 @@ namespace Magic_Keys_v3
 
         private void MoveCheckToTopRight()
         {
+            dnshowCheckbox.Parent = this;
+            dnshowCheckbox.Location = new Point(ClientSize.Width - dnshowCheckbox.Width - dnshowCheckbox.Margin.Left, dnshowCheckbox.Margin.Top);
+            dnshowCheckbox.BringToFront();
         }
 
         private void openInBrowserBtn_Click(object sender, EventArgs e)
