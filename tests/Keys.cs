@@ -1,0 +1,68 @@
+using System.Diagnostics;
+using System.Net.Sockets;
+using Magic_Keys_v3;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// What the tests share: the main window as Program starts it, command-server clients, the terminal's
+// stand-in, clicks and the answer to an InputBox.
+static class Keys
+{
+    public static Form1 StartForm1()
+    {
+        QuickStorage.SetDoNotShowIntro(true);
+        var form = new Form1("normalState");
+        form.Show();
+        Application.DoEvents();
+        return form;
+    }
+
+    public static StreamReader Connect()
+    {
+        var client = new TcpClient("127.0.0.1", 25697);
+        client.ReceiveTimeout = 5000;
+        Thread.Sleep(200); // let the server accept the client before anything is sent
+        return new StreamReader(client.GetStream());
+    }
+
+    public static Process StartTerminal()
+    {
+        var terminal = Process.Start(new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "terminal"))
+        {
+            UseShellExecute = false,
+            RedirectStandardOutput = true,
+        });
+        Assert.Equal("connected", ReadLine(terminal));
+        Thread.Sleep(200);
+        return terminal;
+    }
+
+    public static string ReadLine(Process terminal)
+    {
+        Task<string> line = terminal.StandardOutput.ReadLineAsync();
+        return line.Wait(5000) ? line.Result : null;
+    }
+
+    public static void Click(Form form, string button)
+    {
+        ((Button)form.Controls[button]).PerformClick();
+        Application.DoEvents();
+    }
+
+    public static string Shown(Form1 form) => form.Controls["lastKeyLabel"].Text;
+
+    // Types the answer into the InputBox with this title and presses OK, once the box is open.
+    public static void AnswerInputBox(string title, string answer)
+    {
+        var timer = new System.Windows.Forms.Timer { Interval = 100 };
+        timer.Tick += (sender, e) =>
+        {
+            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title);
+            if (box == null) return;
+            timer.Stop();
+            box.Controls.OfType<TextBox>().Single().Text = answer;
+            box.DialogResult = DialogResult.OK;
+        };
+        timer.Start();
+    }
+}

@@ -1,0 +1,103 @@
+using System.Diagnostics;
+using Magic_Keys_v3;
+
+public class VirtualDeviceTests
+{
+    [Fact]
+    public void OnScreenKeysSendTheirCommandsPrefixedOnlyWhileTheTerminalRuns()
+    {
+        using Form1 form = Keys.StartForm1();
+        using var keypad = new VirtualDeviceWnd(form);
+        keypad.Show();
+        using StreamReader client = Keys.Connect();
+
+        Keys.Click(keypad, "opentradeBCMD");
+        Assert.Equal("NUMPAD8", client.ReadLine());
+        Assert.Equal("OPEN TRADE", Keys.Shown(form));
+
+        using Process terminal = Keys.StartTerminal();
+        try
+        {
+            Keys.Click(keypad, "enterBCMD");
+            Assert.Equal("V__ENT", Keys.ReadLine(terminal));
+            Assert.Equal("ENTER", Keys.Shown(form));
+        }
+        finally
+        {
+            terminal.Kill();
+        }
+    }
+
+    [Fact]
+    public void InputRiskAndPipsAskTheTerminalsUserAndSendOnlyNumbers()
+    {
+        using Form1 form = Keys.StartForm1();
+        using var keypad = new VirtualDeviceWnd(form);
+        keypad.Show();
+        using StreamReader client = Keys.Connect();
+
+        Keys.Click(keypad, "inpriskBCMD");
+        Keys.Click(keypad, "inppipsBCMD");
+        Assert.Equal("HINR", client.ReadLine());
+        Assert.Equal("HINP", client.ReadLine());
+
+        using Process terminal = Keys.StartTerminal();
+        try
+        {
+            Keys.AnswerInputBox("Risk", "1.5");
+            Keys.Click(keypad, "inpriskBCMD");
+            Assert.Equal("V__LIR", Keys.ReadLine(terminal));
+            Assert.Equal("INR1.50", Keys.ReadLine(terminal));
+
+            Keys.AnswerInputBox("Pips input", "12");
+            Keys.Click(keypad, "inppipsBCMD");
+            Assert.Equal("V__LIP", Keys.ReadLine(terminal));
+            Assert.Equal("INP12", Keys.ReadLine(terminal));
+
+            Keys.AnswerInputBox("Risk", "lots");
+            Keys.Click(keypad, "inpriskBCMD");
+            Keys.Click(keypad, "enterBCMD");
+            Assert.Equal("V__LIR", Keys.ReadLine(terminal));
+            Assert.Equal("V__ENT", Keys.ReadLine(terminal));
+        }
+        finally
+        {
+            terminal.Kill();
+        }
+    }
+
+    [Fact]
+    public void LockKeyDisablesTheOtherKeysUntilPressedAgain()
+    {
+        using Form1 form = Keys.StartForm1();
+        using var keypad = new VirtualDeviceWnd(form);
+        keypad.Show();
+        using StreamReader client = Keys.Connect();
+
+        Keys.Click(keypad, "numBCMD");
+        Keys.Click(keypad, "opentradeBCMD");
+        Assert.False(keypad.Controls["opentradeBCMD"].Enabled);
+        Keys.Click(keypad, "numBCMD");
+        Keys.Click(keypad, "enterBCMD");
+
+        Assert.Equal("ENT", client.ReadLine());
+    }
+
+    [Fact]
+    public void MinusAndPlusScaleTheKeypadBetweenItsBounds()
+    {
+        using Form1 form = Keys.StartForm1();
+        using var keypad = new VirtualDeviceWnd(form);
+        keypad.Show();
+        int width = keypad.Width;
+        var widths = new List<double>();
+
+        foreach (string button in new[] { "normalScale", "normalScale", "button1", "button1", "button1" })
+        {
+            Keys.Click(keypad, button);
+            widths.Add(Math.Round((double)keypad.Width / width, 1));
+        }
+
+        Assert.Equal(new[] { 0.7, 0.7, 1, 1.5, 1.5 }, widths);
+    }
+}
