@@ -4,8 +4,8 @@ using Magic_Keys_v3;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// What the tests share: the main window as Program starts it, command-server clients, the terminal's
-// stand-in, clicks and the answer to an InputBox.
+// What the tests share: the main window as Program starts it, command-server clients, clicks, the
+// answer to an InputBox, and the terminal's stand-in.
 static class Keys
 {
     public static Form1 StartForm1()
@@ -23,24 +23,6 @@ static class Keys
         client.ReceiveTimeout = 5000;
         Thread.Sleep(200); // let the server accept the client before anything is sent
         return new StreamReader(client.GetStream());
-    }
-
-    public static Process StartTerminal()
-    {
-        var terminal = Process.Start(new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "terminal"))
-        {
-            UseShellExecute = false,
-            RedirectStandardOutput = true,
-        });
-        Assert.Equal("connected", ReadLine(terminal));
-        Thread.Sleep(200);
-        return terminal;
-    }
-
-    public static string ReadLine(Process terminal)
-    {
-        Task<string> line = terminal.StandardOutput.ReadLineAsync();
-        return line.Wait(5000) ? line.Result : null;
     }
 
     public static void Click(Form form, string button)
@@ -64,5 +46,33 @@ static class Keys
             box.DialogResult = DialogResult.OK;
         };
         timer.Start();
+    }
+}
+
+// The trading terminal's stand-in, running until disposed.
+sealed class Terminal : IDisposable
+{
+    private readonly Process process = Process.Start(new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "terminal"))
+    {
+        UseShellExecute = false,
+        RedirectStandardOutput = true,
+    });
+
+    public Terminal()
+    {
+        Assert.Equal("connected", ReadLine());
+        Thread.Sleep(200); // let the server accept it before anything is sent
+    }
+
+    public string ReadLine()
+    {
+        Task<string> line = process.StandardOutput.ReadLineAsync();
+        return line.Wait(5000) ? line.Result : null;
+    }
+
+    public void Dispose()
+    {
+        process.Kill();
+        process.Dispose();
     }
 }

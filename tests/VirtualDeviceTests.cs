@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using Magic_Keys_v3;
 
 public class VirtualDeviceTests
@@ -15,17 +14,10 @@ public class VirtualDeviceTests
         Assert.Equal("NUMPAD8", client.ReadLine());
         Assert.Equal("OPEN TRADE", Keys.Shown(form));
 
-        using Process terminal = Keys.StartTerminal();
-        try
-        {
-            Keys.Click(keypad, "enterBCMD");
-            Assert.Equal("V__ENT", Keys.ReadLine(terminal));
-            Assert.Equal("ENTER", Keys.Shown(form));
-        }
-        finally
-        {
-            terminal.Kill();
-        }
+        using var terminal = new Terminal();
+        Keys.Click(keypad, "enterBCMD");
+        Assert.Equal("V__ENT", terminal.ReadLine());
+        Assert.Equal("ENTER", Keys.Shown(form));
     }
 
     [Fact]
@@ -41,29 +33,22 @@ public class VirtualDeviceTests
         Assert.Equal("HINR", client.ReadLine());
         Assert.Equal("HINP", client.ReadLine());
 
-        using Process terminal = Keys.StartTerminal();
-        try
-        {
-            Keys.AnswerInputBox("Risk", "1.5");
-            Keys.Click(keypad, "inpriskBCMD");
-            Assert.Equal("V__LIR", Keys.ReadLine(terminal));
-            Assert.Equal("INR1.50", Keys.ReadLine(terminal));
+        using var terminal = new Terminal();
+        Keys.AnswerInputBox("Risk", "1.5");
+        Keys.Click(keypad, "inpriskBCMD");
+        Assert.Equal("V__LIR", terminal.ReadLine());
+        Assert.Equal("INR1.50", terminal.ReadLine());
 
-            Keys.AnswerInputBox("Pips input", "12");
-            Keys.Click(keypad, "inppipsBCMD");
-            Assert.Equal("V__LIP", Keys.ReadLine(terminal));
-            Assert.Equal("INP12", Keys.ReadLine(terminal));
+        Keys.AnswerInputBox("Pips input", "12");
+        Keys.Click(keypad, "inppipsBCMD");
+        Assert.Equal("V__LIP", terminal.ReadLine());
+        Assert.Equal("INP12", terminal.ReadLine());
 
-            Keys.AnswerInputBox("Risk", "lots");
-            Keys.Click(keypad, "inpriskBCMD");
-            Keys.Click(keypad, "enterBCMD");
-            Assert.Equal("V__LIR", Keys.ReadLine(terminal));
-            Assert.Equal("V__ENT", Keys.ReadLine(terminal));
-        }
-        finally
-        {
-            terminal.Kill();
-        }
+        Keys.AnswerInputBox("Risk", "lots");
+        Keys.Click(keypad, "inpriskBCMD");
+        Keys.Click(keypad, "enterBCMD");
+        Assert.Equal("V__LIR", terminal.ReadLine());
+        Assert.Equal("V__ENT", terminal.ReadLine());
     }
 
     [Fact]
