@@ -70,10 +70,9 @@ namespace Magic_Keys_v3
             // 
             // licenceLabel
             // 
-            this.licenceLabel.AutoSize = true;
             this.licenceLabel.Location = new System.Drawing.Point(12, 170);
-            this.licenceLabel.MaximumSize = new System.Drawing.Size(360, 0);
             this.licenceLabel.Name = "licenceLabel";
+            this.licenceLabel.Size = new System.Drawing.Size(360, 34);
             this.licenceLabel.TabIndex = 5;
             // 
             // Form1

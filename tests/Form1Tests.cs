@@ -44,6 +44,8 @@ public class Form1Tests
         Keys.Click(form, "activateBtn");
 
         Assert.Equal("ABCD-1234-EFGH", QuickStorage.GetValueFor("KK"));
-        Assert.Contains("could not be activated", form.Controls["licenceLabel"].Text);
+        Label refusal = (Label)form.Controls["licenceLabel"];
+        Assert.Contains("could not be activated", refusal.Text);
+        Assert.True(TextRenderer.MeasureText(refusal.Text, refusal.Font, new System.Drawing.Size(refusal.Width, 0), TextFormatFlags.WordBreak).Height <= refusal.Height);
     }
 }

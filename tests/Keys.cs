@@ -49,30 +49,47 @@ static class Keys
     }
 }
 
-// The trading terminal's stand-in, running until disposed.
-sealed class Terminal : IDisposable
+// A process that a test starts, its output read as it comes, running until disposed.
+class Running : IDisposable
 {
-    private readonly Process process = Process.Start(new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "terminal"))
-    {
-        UseShellExecute = false,
-        RedirectStandardOutput = true,
-    });
+    private readonly Process process;
 
-    public Terminal()
+    public Running(string file, string arguments = "")
     {
-        Assert.Equal("connected", ReadLine());
-        Thread.Sleep(200); // let the server accept it before anything is sent
+        process = Process.Start(new ProcessStartInfo(file, arguments)
+        {
+            UseShellExecute = false,
+            RedirectStandardOutput = true,
+        });
     }
 
-    public string ReadLine()
+    public bool HasExited => process.HasExited;
+
+    public string ReadLine(int milliseconds = 5000)
     {
         Task<string> line = process.StandardOutput.ReadLineAsync();
-        return line.Wait(5000) ? line.Result : null;
+        return line.Wait(milliseconds) ? line.Result : null;
+    }
+
+    public bool PrintsWithin(int milliseconds)
+    {
+        Task<int> read = process.StandardOutput.ReadAsync(new char[1], 0, 1);
+        return read.Wait(milliseconds) && read.Result > 0;
     }
 
     public void Dispose()
     {
-        process.Kill();
+        if (!process.HasExited) process.Kill();
         process.Dispose();
+    }
+}
+
+// The trading terminal's stand-in.
+sealed class Terminal : Running
+{
+    public Terminal() : base(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "terminal"))
+    {
+        Assert.Equal("connected", ReadLine());
+        Thread.Sleep(200); // let the server accept it before anything is sent
     }
 }
