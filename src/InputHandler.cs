@@ -199,7 +199,6 @@ namespace Magic_Keys_v3
             else
             {
                 MTConnector.Instance.deployKey("HINP");
-                ButtonPressDetected?.Invoke(this, "INPUT PIPS");
             }
         }
         public void OnInputRisk(String precommand = "")
@@ -213,7 +212,8 @@ namespace Magic_Keys_v3
 
                 String res = Interaction.InputBox("Insert risk percentage (0-100) for the trade or desired lot size or desired money amount. Remeber that calculator lines have to be toggled on for this temprary risk/lot size to be considered.", "Risk", "1");
 
-                if (!String.IsNullOrEmpty(res) && float.TryParse(res, out float R))
+                // A dot is always the decimal point; any other form is read in the user's own format.
+                if (!String.IsNullOrEmpty(res) && (float.TryParse(res, NumberStyles.Float, CultureInfo.InvariantCulture, out float R) || float.TryParse(res, out R)))
                 {
                     MTConnector.Instance.deployKey("INR" + R.ToString("0.00", CultureInfo.InvariantCulture));
                 }
@@ -223,7 +223,6 @@ namespace Magic_Keys_v3
             else
             {
                 MTConnector.Instance.deployKey("HINR");
-                ButtonPressDetected?.Invoke(this, "INPUT RISK");
             }
         }
         public static bool IsMetatraderRunning()

@@ -18,7 +18,11 @@ namespace Magic_Keys_v3
         public new string Text
         {
             get => isPlaceHolder ? string.Empty : base.Text;
-            set => base.Text = value;
+            set
+            {
+                removePlaceHolder();
+                base.Text = value;
+            }
         }
 
         public PlaceHolderTextBox()

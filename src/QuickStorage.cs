@@ -76,7 +76,11 @@ namespace Magic_Keys_v3
             if (applicationKey != null)
             {
                 var akey = applicationKey.GetValue(key);
-                if (akey == null) return null;
+                if (akey == null)
+                {
+                    applicationKey.Close();
+                    return null;
+                }
                 var returnvalue = akey.ToString();
                 applicationKey.Close();
                 return returnvalue;

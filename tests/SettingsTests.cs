@@ -43,7 +43,9 @@ public class SettingsTests
     {
         using var form = new Form();
         var box = new PlaceHolderTextBox { PlaceHolderText = "Enter your licence key" };
+        var filled = new PlaceHolderTextBox { PlaceHolderText = "Enter your licence key", Text = "ABCD-1234" };
         form.Controls.Add(box);
+        form.Controls.Add(filled);
 
         Assert.Equal("Enter your licence key", ((TextBox)box).Text);
         Assert.Equal("", box.Text);
@@ -51,5 +53,8 @@ public class SettingsTests
         form.Show();
         box.Focus();
         Assert.Equal("", ((TextBox)box).Text);
+        Assert.Equal("ABCD-1234", filled.Text);
+        filled.Focus();
+        Assert.Equal("ABCD-1234", filled.Text);
     }
 }

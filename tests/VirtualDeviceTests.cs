@@ -1,3 +1,4 @@
+using System.Globalization;
 using Magic_Keys_v3;
 
 public class VirtualDeviceTests
@@ -43,6 +44,14 @@ public class VirtualDeviceTests
         Keys.Click(keypad, "inppipsBCMD");
         Assert.Equal("V__LIP", terminal.ReadLine());
         Assert.Equal("INP12", terminal.ReadLine());
+
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE"); // the comma is its decimal point
+        Keys.AnswerInputBox("Risk", "0.5");
+        Keys.Click(keypad, "inpriskBCMD");
+        CultureInfo.CurrentCulture = culture;
+        Assert.Equal("V__LIR", terminal.ReadLine());
+        Assert.Equal("INR0.50", terminal.ReadLine());
 
         Keys.AnswerInputBox("Risk", "lots");
         Keys.Click(keypad, "inpriskBCMD");
