@@ -76,13 +76,9 @@ namespace Magic_Keys_v3
             if (applicationKey != null)
             {
                 var akey = applicationKey.GetValue(key);
-                if (akey == null)
-                {
-                    applicationKey.Close();
-                    return null;
-                }
-                var returnvalue = akey.ToString();
                 applicationKey.Close();
+                if (akey == null) return null;
+                var returnvalue = akey.ToString();
                 return returnvalue;
             }
 
