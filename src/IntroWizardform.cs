@@ -9,7 +9,7 @@ namespace Magic_Keys_v3
         public IntroWizardform() // required for 'designer'
         {
             InitializeComponent();
-            FormClosing += YourForm_FormClosing;
+            FormClosing += IntroWizardform_FormClosing;
             FormBorderStyle = FormBorderStyle.FixedSingle;
             Load += IntroWizardform_Load;
 
@@ -27,7 +27,7 @@ namespace Magic_Keys_v3
             MoveCheckToTopRight();
         }
 
-        private void YourForm_FormClosing(object? sender, FormClosingEventArgs e)
+        private void IntroWizardform_FormClosing(object? sender, FormClosingEventArgs e)
         {
             if (e.CloseReason == CloseReason.UserClosing)
             {

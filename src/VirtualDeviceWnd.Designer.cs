@@ -55,8 +55,8 @@ namespace Magic_Keys_v3 {
           this.fn3BCMD = new System.Windows.Forms.Button();
           this.fn4BCMD = new System.Windows.Forms.Button();
           this.numBCMD = new System.Windows.Forms.Button();
-          this.normalScale = new System.Windows.Forms.Button();
-          this.button1 = new System.Windows.Forms.Button();
+          this.scaleDownButton = new System.Windows.Forms.Button();
+          this.scaleUpButton = new System.Windows.Forms.Button();
           this.SuspendLayout();
           // 
           // opentradeBCMD
@@ -96,7 +96,7 @@ namespace Magic_Keys_v3 {
           this.opencalcBCMD.Size = new System.Drawing.Size(123, 125);
           this.opencalcBCMD.TabIndex = 0;
           this.opencalcBCMD.UseVisualStyleBackColor = false;
-          this.opencalcBCMD.Click += new System.EventHandler(this.OpencalcB_Click);
+          this.opencalcBCMD.Click += new System.EventHandler(this.OpencalcBCMD_Click);
           // 
           // targetdefBCMD
           // 
@@ -410,36 +410,36 @@ namespace Magic_Keys_v3 {
           this.numBCMD.UseVisualStyleBackColor = false;
           this.numBCMD.Click += new System.EventHandler(this.NumBCMD_Click);
           // 
-          // normalScale
+          // scaleDownButton
           // 
-          this.normalScale.BackColor = System.Drawing.Color.Teal;
-          this.normalScale.FlatAppearance.BorderSize = 0;
-          this.normalScale.Font = new System.Drawing.Font("Microsoft YaHei", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-          this.normalScale.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+          this.scaleDownButton.BackColor = System.Drawing.Color.Teal;
+          this.scaleDownButton.FlatAppearance.BorderSize = 0;
+          this.scaleDownButton.Font = new System.Drawing.Font("Microsoft YaHei", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
+          this.scaleDownButton.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
 
-          this.normalScale.Location = new System.Drawing.Point(9, 12);
-          this.normalScale.Margin = new System.Windows.Forms.Padding(7, 9, 7, 9);
-          this.normalScale.Name = "normalScale";
-          this.normalScale.Size = new System.Drawing.Size(69, 92);
-          this.normalScale.TabIndex = 0;
-          this.normalScale.Text = "-";
-          this.normalScale.UseVisualStyleBackColor = false;
-          this.normalScale.Click += new System.EventHandler(this.Button1_Click);
+          this.scaleDownButton.Location = new System.Drawing.Point(9, 12);
+          this.scaleDownButton.Margin = new System.Windows.Forms.Padding(7, 9, 7, 9);
+          this.scaleDownButton.Name = "scaleDownButton";
+          this.scaleDownButton.Size = new System.Drawing.Size(69, 92);
+          this.scaleDownButton.TabIndex = 0;
+          this.scaleDownButton.Text = "-";
+          this.scaleDownButton.UseVisualStyleBackColor = false;
+          this.scaleDownButton.Click += new System.EventHandler(this.ScaleDownButton_Click);
           // 
-          // button1
+          // scaleUpButton
           // 
-          this.button1.BackColor = System.Drawing.Color.Teal;
-          this.button1.FlatAppearance.BorderSize = 0;
-          this.button1.Font = new System.Drawing.Font("Microsoft YaHei", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-          this.button1.ForeColor = System.Drawing.SystemColors.Control;
-          this.button1.Location = new System.Drawing.Point(80, 12);
-          this.button1.Margin = new System.Windows.Forms.Padding(7, 9, 7, 9);
-          this.button1.Name = "button1";
-          this.button1.Size = new System.Drawing.Size(69, 92);
-          this.button1.TabIndex = 0;
-          this.button1.Text = "+";
-          this.button1.UseVisualStyleBackColor = false;
-          this.button1.Click += new System.EventHandler(this.Button1_Click_1);
+          this.scaleUpButton.BackColor = System.Drawing.Color.Teal;
+          this.scaleUpButton.FlatAppearance.BorderSize = 0;
+          this.scaleUpButton.Font = new System.Drawing.Font("Microsoft YaHei", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
+          this.scaleUpButton.ForeColor = System.Drawing.SystemColors.Control;
+          this.scaleUpButton.Location = new System.Drawing.Point(80, 12);
+          this.scaleUpButton.Margin = new System.Windows.Forms.Padding(7, 9, 7, 9);
+          this.scaleUpButton.Name = "scaleUpButton";
+          this.scaleUpButton.Size = new System.Drawing.Size(69, 92);
+          this.scaleUpButton.TabIndex = 0;
+          this.scaleUpButton.Text = "+";
+          this.scaleUpButton.UseVisualStyleBackColor = false;
+          this.scaleUpButton.Click += new System.EventHandler(this.ScaleUpButton_Click);
           // 
           // VirtualDeviceWnd
           // 
@@ -449,8 +449,8 @@ namespace Magic_Keys_v3 {
           this.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("$this.BackgroundImage")));
           this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
           this.ClientSize = new System.Drawing.Size(743, 880);
-          this.Controls.Add(this.button1);
-          this.Controls.Add(this.normalScale);
+          this.Controls.Add(this.scaleUpButton);
+          this.Controls.Add(this.scaleDownButton);
           this.Controls.Add(this.numBCMD);
           this.Controls.Add(this.fn4BCMD);
           this.Controls.Add(this.fn3BCMD);
@@ -521,7 +521,7 @@ namespace Magic_Keys_v3 {
       private System.Windows.Forms.Button fn3BCMD;
       private System.Windows.Forms.Button fn4BCMD;
       private System.Windows.Forms.Button numBCMD;
-      private System.Windows.Forms.Button normalScale;
-      private System.Windows.Forms.Button button1;
+      private System.Windows.Forms.Button scaleDownButton;
+      private System.Windows.Forms.Button scaleUpButton;
     }
 }

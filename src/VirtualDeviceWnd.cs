@@ -72,7 +72,7 @@ namespace Magic_Keys_v3
       }
     }
 
-    private void OpencalcB_Click(object sender, EventArgs e)
+    private void OpencalcBCMD_Click(object sender, EventArgs e)
     {
       DeployCommand("NUMPAD7");
       mainForm.OnButtonPressedAndManaged(this, "OPEN CALC");
@@ -236,7 +236,7 @@ namespace Magic_Keys_v3
       mainForm.OnButtonPressedAndManaged(this, "ZOOM OUT");
     }
 
-    private void Button1_Click(object sender, EventArgs e)
+    private void ScaleDownButton_Click(object sender, EventArgs e)
     {
       // Shrink steps from 1.5 to 1 and from 1 to 0.7; at 0.7 it returns without rescaling, so 0.7
       // is the floor.
@@ -268,7 +268,7 @@ namespace Magic_Keys_v3
       base.Scale(new SizeF((float)width, (float)height));
     }
 
-    private void Button1_Click_1(object sender, EventArgs e)
+    private void ScaleUpButton_Click(object sender, EventArgs e)
     {
       // Grow steps from 0.7 to 1 and from 1 to 1.5; at 1.5 it returns without rescaling, so 1.5 is
       // the ceiling.

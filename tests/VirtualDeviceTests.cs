@@ -86,7 +86,7 @@ public class VirtualDeviceTests
         int width = keypad.Width;
         var widths = new List<double>();
 
-        foreach (string button in new[] { "normalScale", "normalScale", "button1", "button1", "button1" })
+        foreach (string button in new[] { "scaleDownButton", "scaleDownButton", "scaleUpButton", "scaleUpButton", "scaleUpButton" })
         {
             Keys.Click(keypad, button);
             widths.Add(Math.Round((double)keypad.Width / width, 1));
