@@ -22,11 +22,11 @@ namespace Magic_Keys_v3
       // Hover and press tints are semi-transparent so the key art in the background image stays
       // visible.
       foreach (Button button in from button in base.Controls.OfType<Button>()
-                                where ((Control)button).Name.EndsWith("BCMD")
+                                where button.Name.EndsWith("BCMD")
                                 select button)
       {
-        ((ButtonBase)button).FlatAppearance.MouseDownBackColor = Color.FromArgb(55, Color.Black);
-        ((ButtonBase)button).FlatAppearance.MouseOverBackColor = Color.FromArgb(55, Color.White);
+        button.FlatAppearance.MouseDownBackColor = Color.FromArgb(55, Color.Black);
+        button.FlatAppearance.MouseOverBackColor = Color.FromArgb(55, Color.White);
       }
     }
 
@@ -43,15 +43,15 @@ namespace Magic_Keys_v3
       // Only buttons whose names end in "BCMD" are locked, so the two scale buttons stay usable
       // while locked.
       foreach (Button button in from button in base.Controls.OfType<Button>()
-                                where ((Control)button).Name.EndsWith("BCMD")
+                                where button.Name.EndsWith("BCMD")
                                 select button)
       {
         // The tinted colour marks disabled keys; unlocking restores Transparent so the background
         // image shows through again.
-        if (((Control)button).Name != "numBCMD")
+        if (button.Name != "numBCMD")
         {
-          ((Control)button).Enabled = activeUsage;
-          ((Control)button).BackColor = (activeUsage ? Color.Transparent : Color.FromArgb(55, Color.Blue));
+          button.Enabled = activeUsage;
+          button.BackColor = (activeUsage ? Color.Transparent : Color.FromArgb(55, Color.Blue));
         }
       }
     }
@@ -260,12 +260,10 @@ namespace Magic_Keys_v3
       // Target size is always computed from the size captured at load, not the current size, so
       // repeated presses cannot compound rounding drift. Example: a 759x919 window at 0.7 gives
       // 531x643.
-      Size smallerSize = new Size((int)((double)initialSize.Width * scaleToOriginal), (int)((double)initialSize.Height * scaleToOriginal));
+      Size smallerSize = new Size((int)(initialSize.Width * scaleToOriginal), (int)(initialSize.Height * scaleToOriginal));
       // Scale takes a factor relative to the current size, so the target is divided by the current
       // size. Going from 0.7 back to 1 on the example gives about 759/531, or 1.43.
-      double width = (float)smallerSize.Width / (float)base.Size.Width;
-      double height = (float)smallerSize.Height / (float)base.Size.Height;
-      base.Scale(new SizeF((float)width, (float)height));
+      base.Scale(new SizeF((float)smallerSize.Width / base.Size.Width, (float)smallerSize.Height / base.Size.Height));
     }
 
     private void ScaleUpButton_Click(object sender, EventArgs e)
