@@ -25,8 +25,7 @@ namespace Magic_Keys_v3
 
         public static String GetIdentifier()
         {
-            String returnvalue = QuickStorage.GetValueFor(INSTALL_ID);
-            return returnvalue;
+            return QuickStorage.GetValueFor(INSTALL_ID);
         }
 
         public static void SaveIdentifier(String isid)
@@ -78,8 +77,7 @@ namespace Magic_Keys_v3
                 var akey = applicationKey.GetValue(key);
                 applicationKey.Close();
                 if (akey == null) return null;
-                var returnvalue = akey.ToString();
-                return returnvalue;
+                return akey.ToString();
             }
 
             return null;
